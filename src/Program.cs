@@ -18,6 +18,8 @@ namespace Let_s_Play
             while (true)
             {
                 string question = GetQuestion();
+                // Standard input has ended: there is nothing more to ask, so the program ends.
+                if (question == null) return;
                 // Next(5) gives 0 to 4, so the pause lasts 1 to 5 seconds.
                 int interval = r.Next(5) + 1;
                 Console.WriteLine("Crnogorac me napravio, pricekaj malo...");

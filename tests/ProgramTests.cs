@@ -36,9 +36,10 @@ namespace Let_s_Play.Tests
         }
 
         [Fact]
-        public void ExitInAnotherCaseEndsIt()
+        public void ExitInAnotherCaseOrEndOfInputEndsIt()
         {
             Assert.Equal("Made by SampleAuthor\n" + Prompt + Wait + "\n", Run("EXIT\nHoce li padati kisa?\n"));
+            Assert.Equal("Made by SampleAuthor\n" + Prompt, Run(""));
         }
 
         [Fact]
