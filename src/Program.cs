@@ -77,8 +77,7 @@ namespace Let_s_Play
             Console.Write("Sta zelis da me pitas? : ");
             // The user's typed text appears in gray after the magenta prompt.
             Console.ForegroundColor = ConsoleColor.Gray;
-            string question = Console.ReadLine();
-            return question;
+            return Console.ReadLine();
         }
 
 
